@@ -318,10 +318,10 @@ public class frmloan : Form
 
 	private void cmdcal_Click(System.Object sender, System.EventArgs e)
 	{
-		int loan;
+		decimal loan;
 		decimal interestpc;
 		decimal totalloanpc;
-		loan = Conversions.ToInteger(txtamount.Text);
+		loan = Conversions.ToDecimal(txtamount.Text);
 		interestpc = Conversions.ToDecimal(txtinterest.Text);
 		totalloanpc = loan * interestpc;
 		txttotal.Text = Conversions.ToString(totalloanpc);

@@ -6,15 +6,17 @@ using Xunit;
 
 public class frmloanTests
 {
-	[Fact]
-	public void Calculate_ShowsAmountTimesInterestInTotal()
+	[Theory]
+	[InlineData("2500", "2000.00")]
+	[InlineData("2500.50", "2000.4000")]
+	public void Calculate_ShowsAmountTimesInterestInTotal(string amount, string total)
 	{
 		using var form = new frmloan();
 		form.Show();
-		form.Controls["txtamount"].Text = "2500";
+		form.Controls["txtamount"].Text = amount;
 		form.Controls["txtinterest"].Text = ".80";
 		((Button)form.Controls["cmdcal"]).PerformClick();
-		Assert.Equal("2000.00", form.Controls["txttotal"].Text);
+		Assert.Equal(total, form.Controls["txttotal"].Text);
 	} // Calculate_ShowsAmountTimesInterestInTotal
 
 	[Fact]
