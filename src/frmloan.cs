@@ -321,8 +321,16 @@ public class frmloan : Form
 		decimal loan;
 		decimal interestpc;
 		decimal totalloanpc;
-		loan = Conversions.ToDecimal(txtamount.Text);
-		interestpc = Conversions.ToDecimal(txtinterest.Text);
+		try
+		{
+			loan = Conversions.ToDecimal(txtamount.Text);
+			interestpc = Conversions.ToDecimal(txtinterest.Text);
+		}
+		catch (InvalidCastException)
+		{
+			MessageBox.Show("Put numbers in Amount of Loan and Interest % on Loan.", Text);
+			return;
+		}
 		totalloanpc = loan * interestpc;
 		txttotal.Text = Conversions.ToString(totalloanpc);
 	} // cmdcal_Click

@@ -19,15 +19,28 @@ public class frmloanTests
 		Assert.Equal(total, form.Controls["txttotal"].Text);
 	} // Calculate_ShowsAmountTimesInterestInTotal
 
-	[Fact]
-	public void Calculate_EmptyAmount_ThrowsAndLeavesTotalEmpty()
+	[Theory]
+	[InlineData("", ".80")]
+	[InlineData("2500", "")]
+	public void Calculate_EmptyBox_ShowsMessageAndLeavesTotalEmpty(string amount, string interest)
 	{
 		using var form = new frmloan();
 		form.Show();
-		form.Controls["txtinterest"].Text = ".80";
-		Assert.Throws<InvalidCastException>(() => ((Button)form.Controls["cmdcal"]).PerformClick());
+		form.Controls["txtamount"].Text = amount;
+		form.Controls["txtinterest"].Text = interest;
+		var opened = 0;
+		using var timer = new Timer { Interval = 200 };
+		timer.Tick += (sender, e) =>
+		{
+			timer.Stop();
+			opened = Application.OpenForms.Count;
+			Application.OpenForms[opened - 1].Close();
+		};
+		timer.Start();
+		((Button)form.Controls["cmdcal"]).PerformClick();
+		Assert.Equal(2, opened);
 		Assert.Equal("", form.Controls["txttotal"].Text);
-	} // Calculate_EmptyAmount_ThrowsAndLeavesTotalEmpty
+	} // Calculate_EmptyBox_ShowsMessageAndLeavesTotalEmpty
 
 	[Fact]
 	public void Exit_EndsTheRunningForm()
