@@ -1,6 +1,5 @@
 namespace loanamount.Tests;
 
-using System;
 using System.Windows.Forms;
 using Xunit;
 
