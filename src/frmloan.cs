@@ -34,7 +34,7 @@ public class frmloan : Form
 		{
 			if (components != null)
 			{
-				components?.Dispose();
+				components.Dispose();
 			}
 		}
 		base.Dispose(disposing);
