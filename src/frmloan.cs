@@ -15,7 +15,7 @@ public class frmloan : Form
 	public static void Main()
 	{
 		Application.Run(new frmloan());
-	} // frmloan
+	} // Main
 
 	public frmloan()
 	{
